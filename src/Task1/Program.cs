@@ -4,7 +4,7 @@ namespace Task1
 {
     class Program
     {
-        static int Main(string[] args)
+        internal static int Main(string[] args)
         {
             int N = Convert.ToInt32(args[0]);
             int M = Convert.ToInt32(args[1]);
